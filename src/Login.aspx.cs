@@ -1,4 +1,5 @@
 using System;
+using System.Web.Security;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
@@ -18,6 +19,15 @@ namespace Sigee
 
         protected void btnEntrar_Click(object sender, EventArgs e)
         {
+            if (FormsAuthentication.Authenticate(txtEmail.Text, txtSenha.Text))
+            {
+                FormsAuthentication.RedirectFromLoginPage(txtEmail.Text, false);
+            }
+            else
+            {
+                lblAviso.Text = "Email ou senha inválidos.";
+                pnlAviso.Visible = true;
+            }
         }
     }
 }
