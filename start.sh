@@ -18,6 +18,8 @@ http {
     server {
         listen 127.0.0.1:$port;
         root $site;
+        # Mono leaves the charset out of Content-Type; the pages are UTF-8 ("Faça o Login").
+        charset utf-8;
         location / {
             include /etc/nginx/fastcgi_params;
             fastcgi_param PATH_INFO "";
