@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Net;
 using System.Text.RegularExpressions;
 using Xunit;
@@ -21,5 +22,22 @@ public class LoginPageTests(SiteFixture site)
         Assert.Matches("<input type=\"password\" name=\"txtSenha\"", form);
         Assert.Matches("<input type=\"submit\" name=\"btnEntrar\" value=\"Entrar\"", form);
         Assert.DoesNotContain("pnlAviso", html);
+    }
+
+    [Fact]
+    public void EveryStylesheetScriptAndImageThePageLinksIsServed()
+    {
+        var links = Regex.Matches(site.GetPage(), "<(?:link|script|img) [^>]*(?:href|src)=\"([^\"]+)\"")
+            .Select(link => link.Groups[1].Value).ToList();
+
+        Assert.Equal(5, links.Count);
+        foreach (var link in links)
+        {
+            var response = site.Client.GetAsync(link).Result;
+            Assert.True(response.StatusCode == HttpStatusCode.OK, link + " answered " + response.StatusCode);
+            Assert.NotEmpty(response.Content.ReadAsByteArrayAsync().Result);
+        }
+        // The notice's close button (data-dismiss="alert") needs Bootstrap 3's alert plugin.
+        Assert.Contains("[data-dismiss=\"alert\"]", site.Client.GetStringAsync("Scripts/Bootstrap/Bootstrap-min.js").Result);
     }
 }
