@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Net;
 using System.Text.RegularExpressions;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace Sigee.Tests;
@@ -9,10 +10,10 @@ namespace Sigee.Tests;
 public class LoginPageTests(SiteFixture site)
 {
     [Fact]
-    public void LoginPageShowsTheFormWithoutTheNotice()
+    public async Task LoginPageShowsTheFormWithoutTheNotice()
     {
-        var response = site.Client.GetAsync("Login.aspx").Result;
-        var html = response.Content.ReadAsStringAsync().Result;
+        var response = await site.Client.GetAsync("Login.aspx");
+        var html = await response.Content.ReadAsStringAsync();
 
         Assert.Equal("utf-8", response.Content.Headers.ContentType?.CharSet);
         Assert.Contains("<h2 class=\"form-signin-heading\">Faça o Login</h2>", html);
@@ -25,19 +26,19 @@ public class LoginPageTests(SiteFixture site)
     }
 
     [Fact]
-    public void EveryStylesheetScriptAndImageThePageLinksIsServed()
+    public async Task EveryStylesheetScriptAndImageThePageLinksIsServed()
     {
-        var links = Regex.Matches(site.GetPage(), "<(?:link|script|img) [^>]*(?:href|src)=\"([^\"]+)\"")
+        var links = Regex.Matches(await site.GetPage(), "<(?:link|script|img) [^>]*(?:href|src)=\"([^\"]+)\"")
             .Select(link => link.Groups[1].Value).ToList();
 
         Assert.Equal(5, links.Count);
         foreach (var link in links)
         {
-            var response = site.Client.GetAsync(link).Result;
+            var response = await site.Client.GetAsync(link);
             Assert.True(response.StatusCode == HttpStatusCode.OK, link + " answered " + response.StatusCode);
-            Assert.NotEmpty(response.Content.ReadAsByteArrayAsync().Result);
+            Assert.NotEmpty(await response.Content.ReadAsByteArrayAsync());
         }
         // The notice's close button (data-dismiss="alert") needs Bootstrap 3's alert plugin.
-        Assert.Contains("[data-dismiss=\"alert\"]", site.Client.GetStringAsync("Scripts/Bootstrap/Bootstrap-min.js").Result);
+        Assert.Contains("[data-dismiss=\"alert\"]", await site.Client.GetStringAsync("Scripts/Bootstrap/Bootstrap-min.js"));
     }
 }

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace Sigee.Tests;
@@ -10,9 +11,9 @@ namespace Sigee.Tests;
 public class LoginTests(SiteFixture site)
 {
     // Posts the page back as the browser does when Entrar is pressed.
-    private HttpResponseMessage Entrar(string email, string senha)
+    private async Task<HttpResponseMessage> Entrar(string email, string senha)
     {
-        var page = site.GetPage();
+        var page = await site.GetPage();
         var fields = new Dictionary<string, string>
         {
             ["__VIEWSTATE"] = SiteFixture.InputValue(page, "__VIEWSTATE")!,
@@ -21,20 +22,20 @@ public class LoginTests(SiteFixture site)
             ["txtSenha"] = senha,
             ["btnEntrar"] = "Entrar",
         };
-        return site.Client.PostAsync("Login.aspx", new FormUrlEncodedContent(fields)).Result;
+        return await site.Client.PostAsync("Login.aspx", new FormUrlEncodedContent(fields));
     }
 
     [Fact]
-    public void KnownAccountSignsInAndIsSentOn()
+    public async Task KnownAccountSignsInAndIsSentOn()
     {
-        var response = Entrar("admin@sigee.com.br", "sigee123");
+        var response = await Entrar("admin@sigee.com.br", "sigee123");
 
         Assert.Equal(HttpStatusCode.Found, response.StatusCode);
         Assert.Contains(response.Headers.GetValues("Set-Cookie"), cookie => cookie.StartsWith(".MONOAUTH=") && !cookie.StartsWith(".MONOAUTH=;"));
     }
 
     [Fact]
-    public void FailedLoginShowsTheNoticeKeepsTheEmailAndEmptiesThePassword()
+    public async Task FailedLoginShowsTheNoticeKeepsTheEmailAndEmptiesThePassword()
     {
         foreach (var (email, senha) in new[]
         {
@@ -43,8 +44,8 @@ public class LoginTests(SiteFixture site)
             ("", ""),
         })
         {
-            var response = Entrar(email, senha);
-            var html = response.Content.ReadAsStringAsync().Result;
+            var response = await Entrar(email, senha);
+            var html = await response.Content.ReadAsStringAsync();
 
             Assert.Equal(HttpStatusCode.OK, response.StatusCode);
             Assert.False(response.Headers.TryGetValues("Set-Cookie", out var cookies) && cookies.Any(c => c.StartsWith(".MONOAUTH=")));

@@ -6,6 +6,7 @@ using System.Net.Http;
 using System.Net.Sockets;
 using System.Text.RegularExpressions;
 using System.Threading;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace Sigee.Tests;
@@ -48,7 +49,7 @@ public sealed class SiteFixture : IDisposable
         }
     }
 
-    public string GetPage() => Client.GetStringAsync("Login.aspx").Result;
+    public Task<string> GetPage() => Client.GetStringAsync("Login.aspx");
 
     // The value of the named input, or null where the page has no such input.
     public static string? InputValue(string html, string name)
