@@ -6,7 +6,6 @@ port=${1:-8080}
 fcgi_port=$((port + 1))
 site=$(cd "$(dirname "$0")/src" && pwd)
 run=$(mktemp -d)
-mkdir -p "$run/logs"
 
 cat > "$run/nginx.conf" <<CONF
 daemon off;
